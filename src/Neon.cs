@@ -3,9 +3,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Unity.Burst.Intrinsics
 {
@@ -52,6 +50,40 @@ namespace Unity.Burst.Intrinsics
         /// native object.
         /// </summary>
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        static Neon()
+        {
+            Il2CppClassPointerStore<Neon>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Arm>.NativeClassPtr, "Neon");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Neon>.NativeClassPtr);
+
+            var classPtr = Il2CppClassPointerStore<Neon>.NativeClassPtr;
+            NativeMethodInfoPtr_get_IsNeonSupported_Public_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_IsNeonSupported", "System.Boolean");
+            NativeMethodInfoPtr_get_IsNeonArmv82FeaturesSupported_Public_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_IsNeonArmv82FeaturesSupported", "System.Boolean");
+            NativeMethodInfoPtr_get_IsNeonCryptoSupported_Public_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_IsNeonCryptoSupported", "System.Boolean");
+            NativeMethodInfoPtr_get_IsNeonDotProdSupported_Public_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_IsNeonDotProdSupported", "System.Boolean");
+            NativeMethodInfoPtr_get_IsNeonRDMASupported_Public_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_IsNeonRDMASupported", "System.Boolean");
+            NativeMethodInfoPtr_vld1_s8_Public_Static_v64_ptr_SByte_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "vld1_s8", "Unity.Burst.Intrinsics.v64", "System.SByte*");
+            NativeMethodInfoPtr_vld1q_s8_Public_Static_v128_ptr_SByte_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "vld1q_s8", "Unity.Burst.Intrinsics.v128", "System.SByte*");
+            NativeMethodInfoPtr_vld1_s16_Public_Static_v64_ptr_Int16_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "vld1_s16", "Unity.Burst.Intrinsics.v64", "System.Int16*");
+            NativeMethodInfoPtr_vld1q_s16_Public_Static_v128_ptr_Int16_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "vld1q_s16", "Unity.Burst.Intrinsics.v128", "System.Int16*");
+            NativeMethodInfoPtr_vld1_s32_Public_Static_v64_ptr_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "vld1_s32", "Unity.Burst.Intrinsics.v64", "System.Int32*");
+            NativeMethodInfoPtr_vld1q_s32_Public_Static_v128_ptr_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "vld1q_s32", "Unity.Burst.Intrinsics.v128", "System.Int32*");
+            NativeMethodInfoPtr_vld1_s64_Public_Static_v64_ptr_Int64_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "vld1_s64", "Unity.Burst.Intrinsics.v64", "System.Int64*");
+            NativeMethodInfoPtr_vld1q_s64_Public_Static_v128_ptr_Int64_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "vld1q_s64", "Unity.Burst.Intrinsics.v128", "System.Int64*");
+            NativeMethodInfoPtr_vld1_u8_Public_Static_v64_ptr_Byte_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "vld1_u8", "Unity.Burst.Intrinsics.v64", "System.Byte*");
+            NativeMethodInfoPtr_vld1q_u8_Public_Static_v128_ptr_Byte_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "vld1q_u8", "Unity.Burst.Intrinsics.v128", "System.Byte*");
+            NativeMethodInfoPtr_vld1_u16_Public_Static_v64_ptr_UInt16_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "vld1_u16", "Unity.Burst.Intrinsics.v64", "System.UInt16*");
+            NativeMethodInfoPtr_vld1q_u16_Public_Static_v128_ptr_UInt16_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "vld1q_u16", "Unity.Burst.Intrinsics.v128", "System.UInt16*");
+            NativeMethodInfoPtr_vld1_u32_Public_Static_v64_ptr_UInt32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "vld1_u32", "Unity.Burst.Intrinsics.v64", "System.UInt32*");
+            NativeMethodInfoPtr_vld1q_u32_Public_Static_v128_ptr_UInt32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "vld1q_u32", "Unity.Burst.Intrinsics.v128", "System.UInt32*");
+            NativeMethodInfoPtr_vld1_u64_Public_Static_v64_ptr_UInt64_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "vld1_u64", "Unity.Burst.Intrinsics.v64", "System.UInt64*");
+            NativeMethodInfoPtr_vld1q_u64_Public_Static_v128_ptr_UInt64_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "vld1q_u64", "Unity.Burst.Intrinsics.v128", "System.UInt64*");
+            NativeMethodInfoPtr_vld1_f32_Public_Static_v64_ptr_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "vld1_f32", "Unity.Burst.Intrinsics.v64", "System.Single*");
+            NativeMethodInfoPtr_vld1q_f32_Public_Static_v128_ptr_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "vld1q_f32", "Unity.Burst.Intrinsics.v128", "System.Single*");
+            NativeMethodInfoPtr_vld1_f64_Public_Static_v64_ptr_Double_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "vld1_f64", "Unity.Burst.Intrinsics.v64", "System.Double*");
+            NativeMethodInfoPtr_vld1q_f64_Public_Static_v128_ptr_Double_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "vld1q_f64", "Unity.Burst.Intrinsics.v128", "System.Double*");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void");
+        }
 
         /// <summary>
         /// Returns true if the Neon hardware instruction set is supported
@@ -512,6 +544,16 @@ namespace Unity.Burst.Intrinsics
         public Neon(IntPtr pointer) : base(pointer)
         {
         }
+    }
+
+    static Arm()
+    {
+        Il2CppClassPointerStore<Arm>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Burst.dll", "Unity.Burst.Intrinsics", "Arm");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Arm>.NativeClassPtr);
+    }
+
+    public Arm(IntPtr pointer) : base(pointer)
+    {
     }
     }
 }

@@ -2,8 +2,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Injection;
 using Unity.Burst.Intrinsics;
 
 namespace Unity.Burst.Intrinsics
@@ -477,6 +475,20 @@ namespace Unity.Burst.Intrinsics
 			private static readonly IntPtr NativeMethodInfoPtr_storeu_si128_Public_Static_Void_ptr_Void_v128_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr_clflush_Public_Static_Void_ptr_Void_0;
+
+			public Sse2(IntPtr pointer) : base(pointer)
+			{
+			}
+		}
+
+		static X86()
+		{
+			Il2CppClassPointerStore<X86>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Burst.dll", "Unity.Burst.Intrinsics", "X86");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<X86>.NativeClassPtr);
+		}
+
+		public X86(IntPtr pointer) : base(pointer)
+		{
 		}
 	}
 }
