@@ -206,10 +206,9 @@ public abstract partial class X86 : Il2CppSystem.Object
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 13221, RefRangeEnd = 13222, XrefRangeStart = 13221, XrefRangeEnd = 13222, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
-                IntPtr* args = null;
-                var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSseSupported_Public_Static_get_Boolean_0, IntPtr.Zero, (void**)args, out IntPtr exception);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSseSupported_Public_Static_get_Boolean_0, IntPtr.Zero, null, out IntPtr exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -218,9 +217,9 @@ public abstract partial class X86 : Il2CppSystem.Object
         {
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = (IntPtr)ptr;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_load_ps_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)args, out IntPtr exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_load_ps_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)args, out IntPtr exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(v128*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(v128*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 }

@@ -24,12 +24,12 @@ namespace Unity.Burst.Intrinsics
             [CallerCount(0)]
             public unsafe static v128 loadu_ps(void* ptr)
 			{
-				IntPtr ptr2;
-				IntPtr* intPtr = stackalloc IntPtr[1];
-				*intPtr = (IntPtr)ptr;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(X86.Sse.NativeMethodInfoPtr_loadu_ps_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)intPtr, out ptr2);
-				Il2CppException.RaiseExceptionIfNecessary(ptr2);
-				return *(v128*)((void*)IL2CPP.il2cpp_object_unbox(obj));
+				IntPtr exception;
+				IntPtr* args = stackalloc IntPtr[1];
+				*args = (IntPtr)ptr;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(X86.Sse.NativeMethodInfoPtr_loadu_ps_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)args, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
+				return *(v128*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			/// <summary>
@@ -39,11 +39,10 @@ namespace Unity.Burst.Intrinsics
             [CallerCount(0)]
             public unsafe static v128 setzero_ps()
 			{
-				IntPtr ptr;
-				IntPtr* ptr2 = null;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(X86.Sse.NativeMethodInfoPtr_setzero_ps_Public_Static_v128_0, IntPtr.Zero, (void**)ptr2, out ptr);
-				Il2CppException.RaiseExceptionIfNecessary(ptr);
-				return *(v128*)((void*)IL2CPP.il2cpp_object_unbox(obj));
+				IntPtr exception;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(X86.Sse.NativeMethodInfoPtr_setzero_ps_Public_Static_v128_0, IntPtr.Zero, null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
+				return *(v128*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			/// <summary>
@@ -54,12 +53,12 @@ namespace Unity.Burst.Intrinsics
             [CallerCount(0)]
             public unsafe static v128 loadu_si16(void* mem_addr)
 			{
-				IntPtr ptr;
-				IntPtr* intPtr = stackalloc IntPtr[1];
-				*intPtr = (IntPtr)mem_addr;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(X86.Sse.NativeMethodInfoPtr_loadu_si16_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)intPtr, out ptr);
-				Il2CppException.RaiseExceptionIfNecessary(ptr);
-				return *(v128*)((void*)IL2CPP.il2cpp_object_unbox(obj));
+				IntPtr exception;
+				IntPtr* args = stackalloc IntPtr[1];
+				*args = (IntPtr)mem_addr;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(X86.Sse.NativeMethodInfoPtr_loadu_si16_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)args, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
+				return *(v128*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			/// <summary>
@@ -70,12 +69,12 @@ namespace Unity.Burst.Intrinsics
             [CallerCount(0)]
             public unsafe static v128 loadu_si64(void* mem_addr)
 			{
-				IntPtr ptr;
-				IntPtr* intPtr = stackalloc IntPtr[1];
-				*intPtr = (IntPtr)mem_addr;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(X86.Sse.NativeMethodInfoPtr_loadu_si64_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)intPtr, out ptr);
-				Il2CppException.RaiseExceptionIfNecessary(ptr);
-				return *(v128*)((void*)IL2CPP.il2cpp_object_unbox(obj));
+				IntPtr exception;
+				IntPtr* args = stackalloc IntPtr[1];
+				*args = (IntPtr)mem_addr;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(X86.Sse.NativeMethodInfoPtr_loadu_si64_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)args, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
+				return *(v128*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			public Sse(IntPtr pointer) : base(pointer)
