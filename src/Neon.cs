@@ -1,9 +1,6 @@
 using System;
-using System.Diagnostics.CodeAnalysis;
-using System.Linq;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes;
 
 namespace Unity.Burst.Intrinsics
 {

@@ -1,8 +1,6 @@
-#pragma warning disable CS0109
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Unity.Burst.Intrinsics;
 
 namespace Unity.Burst.Intrinsics
 {
